@@ -22,12 +22,12 @@ public class SwipeCOntroll1 : MonoBehaviour
     }
     public virtual void OnMouseUp()
     {
-        var endTime = Time.time - this.startTime;
-        var logMe = Input.mousePosition - this.startPos;
-        var v = logMe.magnitude / endTime;
+        var duration = Time.time - this.startTime;
+        var swipe = Input.mousePosition - this.startPos;
+        var v = swipe.magnitude / duration;
         // Screen x drives world x and screen y drives world z. Swipe speed alone sets the size, so
         // a 500-pixel drag in 0.5 s gives 1000 * forceFactor.
-        var forceV = new Vector3(logMe.x, this.up, logMe.y).normalized * v * this.forceFactor;
+        var forceV = new Vector3(swipe.x, this.up, swipe.y).normalized * v * this.forceFactor;
         // Must come before AddForce, because a kinematic body ignores forces.
         this.rigidbody.isKinematic = false;
         this.rigidbody.AddForce(forceV);
